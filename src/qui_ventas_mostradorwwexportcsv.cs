@@ -920,9 +920,10 @@ namespace GeneXus.Programs {
 				n331VM_Cantidad = P005R2_n331VM_Cantidad[0];
 				A359VM_PrecioUnitario = P005R2_A359VM_PrecioUnitario[0];
 				n359VM_PrecioUnitario = P005R2_n359VM_PrecioUnitario[0];
-				// The line starts empty for every row. The separator rule in the column loop
-				// depends on this.
+				// The line and the count of visible columns start empty for every row. The
+				// separator rule in the column loop depends on this.
 				AV15TextFileLine = "";
+				AV25VisibleColumnCount = 0;
 				/* Execute user subroutine: 'BEFOREWRITELINE' */
 				S172 ();
 				// An early exit closes the cursor before returning and keeps returnInSub set, so
@@ -942,9 +943,9 @@ namespace GeneXus.Programs {
 					AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV221GXV2));
 					if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 					{
-						// A separator is placed before a value only when the line so far holds
-						// non-blank text, so the first visible column never gets one.
-						if ( ! string.IsNullOrEmpty(StringUtil.RTrim( AV15TextFileLine)) )
+						// A separator is placed before every visible value but the first, so a
+						// blank value still keeps its field.
+						if ( AV25VisibleColumnCount > 0 )
 						{
 							AV15TextFileLine += ";";
 						}
