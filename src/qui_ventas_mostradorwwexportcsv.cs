@@ -2068,4 +2068,519 @@ namespace GeneXus.Programs {
 		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV43GridStateDynamicFilter ;
 	}
 
+	public class qui_ventas_mostradorwwexportcsv__default : DataStoreHelperBase
+	{
+		/// <summary>
+		/// The twelve default columns, in the order that OrderedBy numbers them. The first nine are
+		/// the text fields of a dynamic filter, in the order of its parameters.
+		/// </summary>
+		private static readonly string[] P005R2_Columns = new string[] {"tbCountry", "CCSGrupoID", "VM_CodigoDealer", "VM_CodigoAlmacen", "VM_NombreEmpresa", "VM_SerieNumero", "VM_RutCliente", "VM_Codigorepuesto", "VM_AutorizacionTDP", "VM_Homologado", "VM_CargaFecha", "VM_CargaHora"};
+
+		/// <summary>
+		/// Builds the statement of cursor P005R2 from the filters and the ordering. Each of the 108
+		/// parameters of execute whose condition does not apply is marked 1 in GXv_int, so that it
+		/// is not bound.
+		/// </summary>
+		protected Object[] conditional_P005R2( IGxContext context ,
+		                                       string AV150Qui_ventas_mostradorwwds_1_dynamicfiltersselector1 ,
+		                                       short AV151Qui_ventas_mostradorwwds_2_dynamicfiltersoperator1 ,
+		                                       string AV152Qui_ventas_mostradorwwds_3_tbcountry1 ,
+		                                       string AV153Qui_ventas_mostradorwwds_4_ccsgrupoid1 ,
+		                                       string AV154Qui_ventas_mostradorwwds_5_vm_codigodealer1 ,
+		                                       string AV155Qui_ventas_mostradorwwds_6_vm_codigoalmacen1 ,
+		                                       string AV156Qui_ventas_mostradorwwds_7_vm_nombreempresa1 ,
+		                                       string AV157Qui_ventas_mostradorwwds_8_vm_serienumero1 ,
+		                                       string AV158Qui_ventas_mostradorwwds_9_vm_rutcliente1 ,
+		                                       string AV159Qui_ventas_mostradorwwds_10_vm_codigorepuesto1 ,
+		                                       string AV160Qui_ventas_mostradorwwds_11_vm_autorizaciontdp1 ,
+		                                       short AV161Qui_ventas_mostradorwwds_12_vm_homologado1 ,
+		                                       DateTime AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1 ,
+		                                       DateTime AV163Qui_ventas_mostradorwwds_14_vm_cargafecha_to1 ,
+		                                       string AV164Qui_ventas_mostradorwwds_15_vm_cargahora1 ,
+		                                       bool AV165Qui_ventas_mostradorwwds_16_dynamicfiltersenabled2 ,
+		                                       string AV166Qui_ventas_mostradorwwds_17_dynamicfiltersselector2 ,
+		                                       short AV167Qui_ventas_mostradorwwds_18_dynamicfiltersoperator2 ,
+		                                       string AV168Qui_ventas_mostradorwwds_19_tbcountry2 ,
+		                                       string AV169Qui_ventas_mostradorwwds_20_ccsgrupoid2 ,
+		                                       string AV170Qui_ventas_mostradorwwds_21_vm_codigodealer2 ,
+		                                       string AV171Qui_ventas_mostradorwwds_22_vm_codigoalmacen2 ,
+		                                       string AV172Qui_ventas_mostradorwwds_23_vm_nombreempresa2 ,
+		                                       string AV173Qui_ventas_mostradorwwds_24_vm_serienumero2 ,
+		                                       string AV174Qui_ventas_mostradorwwds_25_vm_rutcliente2 ,
+		                                       string AV175Qui_ventas_mostradorwwds_26_vm_codigorepuesto2 ,
+		                                       string AV176Qui_ventas_mostradorwwds_27_vm_autorizaciontdp2 ,
+		                                       short AV177Qui_ventas_mostradorwwds_28_vm_homologado2 ,
+		                                       DateTime AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2 ,
+		                                       DateTime AV179Qui_ventas_mostradorwwds_30_vm_cargafecha_to2 ,
+		                                       string AV180Qui_ventas_mostradorwwds_31_vm_cargahora2 ,
+		                                       bool AV181Qui_ventas_mostradorwwds_32_dynamicfiltersenabled3 ,
+		                                       string AV182Qui_ventas_mostradorwwds_33_dynamicfiltersselector3 ,
+		                                       short AV183Qui_ventas_mostradorwwds_34_dynamicfiltersoperator3 ,
+		                                       string AV184Qui_ventas_mostradorwwds_35_tbcountry3 ,
+		                                       string AV185Qui_ventas_mostradorwwds_36_ccsgrupoid3 ,
+		                                       string AV186Qui_ventas_mostradorwwds_37_vm_codigodealer3 ,
+		                                       string AV187Qui_ventas_mostradorwwds_38_vm_codigoalmacen3 ,
+		                                       string AV188Qui_ventas_mostradorwwds_39_vm_nombreempresa3 ,
+		                                       string AV189Qui_ventas_mostradorwwds_40_vm_serienumero3 ,
+		                                       string AV190Qui_ventas_mostradorwwds_41_vm_rutcliente3 ,
+		                                       string AV191Qui_ventas_mostradorwwds_42_vm_codigorepuesto3 ,
+		                                       string AV192Qui_ventas_mostradorwwds_43_vm_autorizaciontdp3 ,
+		                                       short AV193Qui_ventas_mostradorwwds_44_vm_homologado3 ,
+		                                       DateTime AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3 ,
+		                                       DateTime AV195Qui_ventas_mostradorwwds_46_vm_cargafecha_to3 ,
+		                                       string AV196Qui_ventas_mostradorwwds_47_vm_cargahora3 ,
+		                                       string AV198Qui_ventas_mostradorwwds_49_tftbcountry_sel ,
+		                                       string AV197Qui_ventas_mostradorwwds_48_tftbcountry ,
+		                                       string AV200Qui_ventas_mostradorwwds_51_tfccsgrupoid_sel ,
+		                                       string AV199Qui_ventas_mostradorwwds_50_tfccsgrupoid ,
+		                                       string AV202Qui_ventas_mostradorwwds_53_tfvm_codigodealer_sel ,
+		                                       string AV201Qui_ventas_mostradorwwds_52_tfvm_codigodealer ,
+		                                       string AV204Qui_ventas_mostradorwwds_55_tfvm_codigoalmacen_sel ,
+		                                       string AV203Qui_ventas_mostradorwwds_54_tfvm_codigoalmacen ,
+		                                       string AV206Qui_ventas_mostradorwwds_57_tfvm_nombreempresa_sel ,
+		                                       string AV205Qui_ventas_mostradorwwds_56_tfvm_nombreempresa ,
+		                                       string AV208Qui_ventas_mostradorwwds_59_tfvm_serienumero_sel ,
+		                                       string AV207Qui_ventas_mostradorwwds_58_tfvm_serienumero ,
+		                                       string AV210Qui_ventas_mostradorwwds_61_tfvm_rutcliente_sel ,
+		                                       string AV209Qui_ventas_mostradorwwds_60_tfvm_rutcliente ,
+		                                       string AV212Qui_ventas_mostradorwwds_63_tfvm_codigorepuesto_sel ,
+		                                       string AV211Qui_ventas_mostradorwwds_62_tfvm_codigorepuesto ,
+		                                       string AV214Qui_ventas_mostradorwwds_65_tfvm_autorizaciontdp_sel ,
+		                                       string AV213Qui_ventas_mostradorwwds_64_tfvm_autorizaciontdp ,
+		                                       short AV215Qui_ventas_mostradorwwds_66_tfvm_homologado ,
+		                                       short AV216Qui_ventas_mostradorwwds_67_tfvm_homologado_to ,
+		                                       DateTime AV217Qui_ventas_mostradorwwds_68_tfvm_cargafecha ,
+		                                       DateTime AV218Qui_ventas_mostradorwwds_69_tfvm_cargafecha_to ,
+		                                       string AV220Qui_ventas_mostradorwwds_71_tfvm_cargahora_sel ,
+		                                       string AV219Qui_ventas_mostradorwwds_70_tfvm_cargahora ,
+		                                       string A1tbCountry ,
+		                                       string A2CCSGrupoID ,
+		                                       string A456VM_CodigoDealer ,
+		                                       string A337VM_CodigoAlmacen ,
+		                                       string A460VM_NombreEmpresa ,
+		                                       string A340VM_SerieNumero ,
+		                                       string A469VM_RutCliente ,
+		                                       string A356VM_Codigorepuesto ,
+		                                       string A470VM_AutorizacionTDP ,
+		                                       short A1186VM_Homologado ,
+		                                       DateTime A1184VM_CargaFecha ,
+		                                       string A1185VM_CargaHora ,
+		                                       short AV29OrderedBy ,
+		                                       bool AV30OrderedDsc )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			int[] GXv_int = new int[108];
+			Object[] GXv_Object = new Object[2];
+			scmdbuf = "SELECT VM_CargaHora, VM_CargaFecha, VM_Homologado, VM_AutorizacionTDP, VM_Codigorepuesto, VM_RutCliente, VM_SerieNumero, VM_NombreEmpresa, VM_CodigoAlmacen, VM_CodigoDealer, CCSGrupoID, tbCountry, VM_NombreAlmacen, VM_ImporteTotal, VM_NombreCliente, VM_PrimerApellido, VM_SegundoApellido, VM_DireccionCompleta, VM_CP, VM_Comuna, VM_Localidad, VM_Provincia, VM_Pais, VM_TelefonoFijoCliente, VM_TelefonoMovilCliente, VM_EmailCliente, VM_NombreRepuesto, VM_FamiliaRepuesto, VM_Cantidad, VM_PrecioUnitario FROM QUI_VENTAS_MOSTRADOR";
+			AddDynamicFilter( sWhereString, GXv_int, 0, true, AV150Qui_ventas_mostradorwwds_1_dynamicfiltersselector1, AV151Qui_ventas_mostradorwwds_2_dynamicfiltersoperator1, new string[] {AV152Qui_ventas_mostradorwwds_3_tbcountry1, AV153Qui_ventas_mostradorwwds_4_ccsgrupoid1, AV154Qui_ventas_mostradorwwds_5_vm_codigodealer1, AV155Qui_ventas_mostradorwwds_6_vm_codigoalmacen1, AV156Qui_ventas_mostradorwwds_7_vm_nombreempresa1, AV157Qui_ventas_mostradorwwds_8_vm_serienumero1, AV158Qui_ventas_mostradorwwds_9_vm_rutcliente1, AV159Qui_ventas_mostradorwwds_10_vm_codigorepuesto1, AV160Qui_ventas_mostradorwwds_11_vm_autorizaciontdp1}, AV161Qui_ventas_mostradorwwds_12_vm_homologado1, AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1, AV163Qui_ventas_mostradorwwds_14_vm_cargafecha_to1, AV164Qui_ventas_mostradorwwds_15_vm_cargahora1);
+			AddDynamicFilter( sWhereString, GXv_int, 28, AV165Qui_ventas_mostradorwwds_16_dynamicfiltersenabled2, AV166Qui_ventas_mostradorwwds_17_dynamicfiltersselector2, AV167Qui_ventas_mostradorwwds_18_dynamicfiltersoperator2, new string[] {AV168Qui_ventas_mostradorwwds_19_tbcountry2, AV169Qui_ventas_mostradorwwds_20_ccsgrupoid2, AV170Qui_ventas_mostradorwwds_21_vm_codigodealer2, AV171Qui_ventas_mostradorwwds_22_vm_codigoalmacen2, AV172Qui_ventas_mostradorwwds_23_vm_nombreempresa2, AV173Qui_ventas_mostradorwwds_24_vm_serienumero2, AV174Qui_ventas_mostradorwwds_25_vm_rutcliente2, AV175Qui_ventas_mostradorwwds_26_vm_codigorepuesto2, AV176Qui_ventas_mostradorwwds_27_vm_autorizaciontdp2}, AV177Qui_ventas_mostradorwwds_28_vm_homologado2, AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2, AV179Qui_ventas_mostradorwwds_30_vm_cargafecha_to2, AV180Qui_ventas_mostradorwwds_31_vm_cargahora2);
+			AddDynamicFilter( sWhereString, GXv_int, 56, AV181Qui_ventas_mostradorwwds_32_dynamicfiltersenabled3, AV182Qui_ventas_mostradorwwds_33_dynamicfiltersselector3, AV183Qui_ventas_mostradorwwds_34_dynamicfiltersoperator3, new string[] {AV184Qui_ventas_mostradorwwds_35_tbcountry3, AV185Qui_ventas_mostradorwwds_36_ccsgrupoid3, AV186Qui_ventas_mostradorwwds_37_vm_codigodealer3, AV187Qui_ventas_mostradorwwds_38_vm_codigoalmacen3, AV188Qui_ventas_mostradorwwds_39_vm_nombreempresa3, AV189Qui_ventas_mostradorwwds_40_vm_serienumero3, AV190Qui_ventas_mostradorwwds_41_vm_rutcliente3, AV191Qui_ventas_mostradorwwds_42_vm_codigorepuesto3, AV192Qui_ventas_mostradorwwds_43_vm_autorizaciontdp3}, AV193Qui_ventas_mostradorwwds_44_vm_homologado3, AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3, AV195Qui_ventas_mostradorwwds_46_vm_cargafecha_to3, AV196Qui_ventas_mostradorwwds_47_vm_cargahora3);
+			AddColumnFilter( sWhereString, GXv_int, 84, "tbCountry", AV197Qui_ventas_mostradorwwds_48_tftbcountry, AV198Qui_ventas_mostradorwwds_49_tftbcountry_sel);
+			AddColumnFilter( sWhereString, GXv_int, 86, "CCSGrupoID", AV199Qui_ventas_mostradorwwds_50_tfccsgrupoid, AV200Qui_ventas_mostradorwwds_51_tfccsgrupoid_sel);
+			AddColumnFilter( sWhereString, GXv_int, 88, "VM_CodigoDealer", AV201Qui_ventas_mostradorwwds_52_tfvm_codigodealer, AV202Qui_ventas_mostradorwwds_53_tfvm_codigodealer_sel);
+			AddColumnFilter( sWhereString, GXv_int, 90, "VM_CodigoAlmacen", AV203Qui_ventas_mostradorwwds_54_tfvm_codigoalmacen, AV204Qui_ventas_mostradorwwds_55_tfvm_codigoalmacen_sel);
+			AddColumnFilter( sWhereString, GXv_int, 92, "VM_NombreEmpresa", AV205Qui_ventas_mostradorwwds_56_tfvm_nombreempresa, AV206Qui_ventas_mostradorwwds_57_tfvm_nombreempresa_sel);
+			AddColumnFilter( sWhereString, GXv_int, 94, "VM_SerieNumero", AV207Qui_ventas_mostradorwwds_58_tfvm_serienumero, AV208Qui_ventas_mostradorwwds_59_tfvm_serienumero_sel);
+			AddColumnFilter( sWhereString, GXv_int, 96, "VM_RutCliente", AV209Qui_ventas_mostradorwwds_60_tfvm_rutcliente, AV210Qui_ventas_mostradorwwds_61_tfvm_rutcliente_sel);
+			AddColumnFilter( sWhereString, GXv_int, 98, "VM_Codigorepuesto", AV211Qui_ventas_mostradorwwds_62_tfvm_codigorepuesto, AV212Qui_ventas_mostradorwwds_63_tfvm_codigorepuesto_sel);
+			AddColumnFilter( sWhereString, GXv_int, 100, "VM_AutorizacionTDP", AV213Qui_ventas_mostradorwwds_64_tfvm_autorizaciontdp, AV214Qui_ventas_mostradorwwds_65_tfvm_autorizaciontdp_sel);
+			AddCondition( sWhereString, GXv_int, 102, ! (0==AV215Qui_ventas_mostradorwwds_66_tfvm_homologado), "(VM_Homologado >= " + Par(102) + ")");
+			AddCondition( sWhereString, GXv_int, 103, ! (0==AV216Qui_ventas_mostradorwwds_67_tfvm_homologado_to), "(VM_Homologado <= " + Par(103) + ")");
+			AddCondition( sWhereString, GXv_int, 104, ! (DateTime.MinValue==AV217Qui_ventas_mostradorwwds_68_tfvm_cargafecha), "(VM_CargaFecha >= " + Par(104) + ")");
+			AddCondition( sWhereString, GXv_int, 105, ! (DateTime.MinValue==AV218Qui_ventas_mostradorwwds_69_tfvm_cargafecha_to), "(VM_CargaFecha <= " + Par(105) + ")");
+			AddColumnFilter( sWhereString, GXv_int, 106, "VM_CargaHora", AV219Qui_ventas_mostradorwwds_70_tfvm_cargahora, AV220Qui_ventas_mostradorwwds_71_tfvm_cargahora_sel);
+			scmdbuf += sWhereString;
+			if ( ( AV29OrderedBy >= 1 ) && ( AV29OrderedBy <= 12 ) )
+			{
+				scmdbuf += " ORDER BY " + P005R2_Columns[AV29OrderedBy-1] + ( AV30OrderedDsc ? " DESC" : "");
+			}
+			else
+			{
+				scmdbuf += " ORDER BY tbCountry, CCSGrupoID, VM_CodigoDealer, VM_CodigoAlmacen, VM_SerieNumero";
+			}
+			GXv_Object[0] = scmdbuf;
+			GXv_Object[1] = GXv_int;
+			return GXv_Object ;
+		}
+
+		/// <summary>
+		/// One dynamic filter, whose 28 parameters start at first: each text field twice (starts
+		/// with, contains), Homologado three times (&lt;, =, &gt;), the from-date four times (&lt;, =,
+		/// &gt;, and &gt;= of the range) and the to-date once (&lt;= of the range).
+		/// </summary>
+		private void AddDynamicFilter( System.Text.StringBuilder sWhereString ,
+		                               int[] GXv_int ,
+		                               int first ,
+		                               bool enabled ,
+		                               string selector ,
+		                               short oper ,
+		                               string[] texts ,
+		                               short homologado ,
+		                               DateTime cargaFecha ,
+		                               DateTime cargaFecha_To ,
+		                               string cargaHora )
+		{
+			for ( int field = 0 ; field < texts.Length ; field++ )
+			{
+				AddTextFilter( sWhereString, GXv_int, first+2*field, enabled && ( StringUtil.StrCmp(selector, P005R2_Columns[field].ToUpperInvariant()) == 0 ), P005R2_Columns[field], oper, texts[field]);
+			}
+			bool byHomologado = enabled && ( StringUtil.StrCmp(selector, "VM_HOMOLOGADO") == 0 ) && ! (0==homologado);
+			AddCondition( sWhereString, GXv_int, first+18, byHomologado && ( oper == 0 ), "(VM_Homologado < " + Par(first+18) + ")");
+			AddCondition( sWhereString, GXv_int, first+19, byHomologado && ( oper == 1 ), "(VM_Homologado = " + Par(first+19) + ")");
+			AddCondition( sWhereString, GXv_int, first+20, byHomologado && ( oper == 2 ), "(VM_Homologado > " + Par(first+20) + ")");
+			bool byCargaFecha = enabled && ( StringUtil.StrCmp(selector, "VM_CARGAFECHA") == 0 );
+			bool fromSet = ! (DateTime.MinValue==cargaFecha);
+			AddCondition( sWhereString, GXv_int, first+21, byCargaFecha && fromSet && ( oper == 0 ), "(VM_CargaFecha < " + Par(first+21) + ")");
+			AddCondition( sWhereString, GXv_int, first+22, byCargaFecha && fromSet && ( oper == 1 ), "(VM_CargaFecha = " + Par(first+22) + ")");
+			AddCondition( sWhereString, GXv_int, first+23, byCargaFecha && fromSet && ( oper == 2 ), "(VM_CargaFecha > " + Par(first+23) + ")");
+			AddCondition( sWhereString, GXv_int, first+24, byCargaFecha && fromSet && ( oper == 3 ), "(VM_CargaFecha >= " + Par(first+24) + ")");
+			AddCondition( sWhereString, GXv_int, first+25, byCargaFecha && ! (DateTime.MinValue==cargaFecha_To) && ( oper == 3 ), "(VM_CargaFecha <= " + Par(first+25) + ")");
+			AddTextFilter( sWhereString, GXv_int, first+26, enabled && ( StringUtil.StrCmp(selector, "VM_CARGAHORA") == 0 ), "VM_CargaHora", oper, cargaHora);
+		}
+
+		/// <summary>
+		/// A text field of a dynamic filter, when selected and not blank: operator 0 starts with
+		/// the value (its pattern already ends in %), operator 1 contains it.
+		/// </summary>
+		private void AddTextFilter( System.Text.StringBuilder sWhereString ,
+		                            int[] GXv_int ,
+		                            int first ,
+		                            bool selected ,
+		                            string column ,
+		                            short oper ,
+		                            string value )
+		{
+			bool filtered = selected && ! String.IsNullOrEmpty(StringUtil.RTrim( value));
+			AddCondition( sWhereString, GXv_int, first, filtered && ( oper == 0 ), "(" + column + " like " + Par(first) + ")");
+			AddCondition( sWhereString, GXv_int, first+1, filtered && ( oper == 1 ), "(" + column + " like '%' || " + Par(first+1) + ")");
+		}
+
+		/// <summary>
+		/// A column filter: the column equals its _Sel value when that is not blank, else it
+		/// matches the pattern of its value when that is not blank.
+		/// </summary>
+		private void AddColumnFilter( System.Text.StringBuilder sWhereString ,
+		                              int[] GXv_int ,
+		                              int first ,
+		                              string column ,
+		                              string value ,
+		                              string value_Sel )
+		{
+			bool bySel = ! String.IsNullOrEmpty(StringUtil.RTrim( value_Sel));
+			AddCondition( sWhereString, GXv_int, first, ! bySel && ! String.IsNullOrEmpty(StringUtil.RTrim( value)), "(" + column + " like " + Par(first) + ")");
+			AddCondition( sWhereString, GXv_int, first+1, bySel, "(" + column + " = " + Par(first+1) + ")");
+		}
+
+		/// <summary>
+		/// Adds the condition when it applies; otherwise its parameter is marked as left out.
+		/// </summary>
+		private void AddCondition( System.Text.StringBuilder sWhereString ,
+		                           int[] GXv_int ,
+		                           int index ,
+		                           bool applies ,
+		                           string sCondition )
+		{
+			if ( applies )
+			{
+				AddWhere(sWhereString, sCondition);
+			}
+			else
+			{
+				GXv_int[index] = 1;
+			}
+		}
+
+		private static string Par( int index )
+		{
+			return ":" + P005R2_Parameters[index].Name;
+		}
+
+		public override Object[] getDynamicStatement( int cursor ,
+		                                              IGxContext context ,
+		                                              Object[] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					return conditional_P005R2(context,
+					                           (string)dynConstraints[0] ,
+					                           (short)dynConstraints[1] ,
+					                           (string)dynConstraints[2] ,
+					                           (string)dynConstraints[3] ,
+					                           (string)dynConstraints[4] ,
+					                           (string)dynConstraints[5] ,
+					                           (string)dynConstraints[6] ,
+					                           (string)dynConstraints[7] ,
+					                           (string)dynConstraints[8] ,
+					                           (string)dynConstraints[9] ,
+					                           (string)dynConstraints[10] ,
+					                           (short)dynConstraints[11] ,
+					                           (DateTime)dynConstraints[12] ,
+					                           (DateTime)dynConstraints[13] ,
+					                           (string)dynConstraints[14] ,
+					                           (bool)dynConstraints[15] ,
+					                           (string)dynConstraints[16] ,
+					                           (short)dynConstraints[17] ,
+					                           (string)dynConstraints[18] ,
+					                           (string)dynConstraints[19] ,
+					                           (string)dynConstraints[20] ,
+					                           (string)dynConstraints[21] ,
+					                           (string)dynConstraints[22] ,
+					                           (string)dynConstraints[23] ,
+					                           (string)dynConstraints[24] ,
+					                           (string)dynConstraints[25] ,
+					                           (string)dynConstraints[26] ,
+					                           (short)dynConstraints[27] ,
+					                           (DateTime)dynConstraints[28] ,
+					                           (DateTime)dynConstraints[29] ,
+					                           (string)dynConstraints[30] ,
+					                           (bool)dynConstraints[31] ,
+					                           (string)dynConstraints[32] ,
+					                           (short)dynConstraints[33] ,
+					                           (string)dynConstraints[34] ,
+					                           (string)dynConstraints[35] ,
+					                           (string)dynConstraints[36] ,
+					                           (string)dynConstraints[37] ,
+					                           (string)dynConstraints[38] ,
+					                           (string)dynConstraints[39] ,
+					                           (string)dynConstraints[40] ,
+					                           (string)dynConstraints[41] ,
+					                           (string)dynConstraints[42] ,
+					                           (short)dynConstraints[43] ,
+					                           (DateTime)dynConstraints[44] ,
+					                           (DateTime)dynConstraints[45] ,
+					                           (string)dynConstraints[46] ,
+					                           (string)dynConstraints[47] ,
+					                           (string)dynConstraints[48] ,
+					                           (string)dynConstraints[49] ,
+					                           (string)dynConstraints[50] ,
+					                           (string)dynConstraints[51] ,
+					                           (string)dynConstraints[52] ,
+					                           (string)dynConstraints[53] ,
+					                           (string)dynConstraints[54] ,
+					                           (string)dynConstraints[55] ,
+					                           (string)dynConstraints[56] ,
+					                           (string)dynConstraints[57] ,
+					                           (string)dynConstraints[58] ,
+					                           (string)dynConstraints[59] ,
+					                           (string)dynConstraints[60] ,
+					                           (string)dynConstraints[61] ,
+					                           (string)dynConstraints[62] ,
+					                           (string)dynConstraints[63] ,
+					                           (string)dynConstraints[64] ,
+					                           (short)dynConstraints[65] ,
+					                           (short)dynConstraints[66] ,
+					                           (DateTime)dynConstraints[67] ,
+					                           (DateTime)dynConstraints[68] ,
+					                           (string)dynConstraints[69] ,
+					                           (string)dynConstraints[70] ,
+					                           (string)dynConstraints[71] ,
+					                           (string)dynConstraints[72] ,
+					                           (string)dynConstraints[73] ,
+					                           (string)dynConstraints[74] ,
+					                           (string)dynConstraints[75] ,
+					                           (string)dynConstraints[76] ,
+					                           (string)dynConstraints[77] ,
+					                           (string)dynConstraints[78] ,
+					                           (string)dynConstraints[79] ,
+					                           (short)dynConstraints[80] ,
+					                           (DateTime)dynConstraints[81] ,
+					                           (string)dynConstraints[82] ,
+					                           (short)dynConstraints[83] ,
+					                           (bool)dynConstraints[84] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
+		public override ForEachCursor[] getCursors( )
+		{
+			return new ForEachCursor[] {
+				new ForEachCursor("scmdbuf", P005R2_Parameters)
+			};
+		}
+
+		/// <summary>
+		/// The parameters of cursor P005R2, in the order of execute. A value passed more than once
+		/// keeps its name, and the statement names it once in each condition that uses it.
+		/// </summary>
+		private static readonly ParDef[] P005R2_Parameters = new ParDef[] {
+			new ParDef("lV152Qui_ventas_mostradorwwds_3_tbcountry1", GXType.Char),
+			new ParDef("lV152Qui_ventas_mostradorwwds_3_tbcountry1", GXType.Char),
+			new ParDef("lV153Qui_ventas_mostradorwwds_4_ccsgrupoid1", GXType.Char),
+			new ParDef("lV153Qui_ventas_mostradorwwds_4_ccsgrupoid1", GXType.Char),
+			new ParDef("lV154Qui_ventas_mostradorwwds_5_vm_codigodealer1", GXType.Char),
+			new ParDef("lV154Qui_ventas_mostradorwwds_5_vm_codigodealer1", GXType.Char),
+			new ParDef("lV155Qui_ventas_mostradorwwds_6_vm_codigoalmacen1", GXType.Char),
+			new ParDef("lV155Qui_ventas_mostradorwwds_6_vm_codigoalmacen1", GXType.Char),
+			new ParDef("lV156Qui_ventas_mostradorwwds_7_vm_nombreempresa1", GXType.Char),
+			new ParDef("lV156Qui_ventas_mostradorwwds_7_vm_nombreempresa1", GXType.Char),
+			new ParDef("lV157Qui_ventas_mostradorwwds_8_vm_serienumero1", GXType.Char),
+			new ParDef("lV157Qui_ventas_mostradorwwds_8_vm_serienumero1", GXType.Char),
+			new ParDef("lV158Qui_ventas_mostradorwwds_9_vm_rutcliente1", GXType.Char),
+			new ParDef("lV158Qui_ventas_mostradorwwds_9_vm_rutcliente1", GXType.Char),
+			new ParDef("lV159Qui_ventas_mostradorwwds_10_vm_codigorepuesto1", GXType.Char),
+			new ParDef("lV159Qui_ventas_mostradorwwds_10_vm_codigorepuesto1", GXType.Char),
+			new ParDef("lV160Qui_ventas_mostradorwwds_11_vm_autorizaciontdp1", GXType.Char),
+			new ParDef("lV160Qui_ventas_mostradorwwds_11_vm_autorizaciontdp1", GXType.Char),
+			new ParDef("AV161Qui_ventas_mostradorwwds_12_vm_homologado1", GXType.Int16),
+			new ParDef("AV161Qui_ventas_mostradorwwds_12_vm_homologado1", GXType.Int16),
+			new ParDef("AV161Qui_ventas_mostradorwwds_12_vm_homologado1", GXType.Int16),
+			new ParDef("AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1", GXType.Date),
+			new ParDef("AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1", GXType.Date),
+			new ParDef("AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1", GXType.Date),
+			new ParDef("AV162Qui_ventas_mostradorwwds_13_vm_cargafecha1", GXType.Date),
+			new ParDef("AV163Qui_ventas_mostradorwwds_14_vm_cargafecha_to1", GXType.Date),
+			new ParDef("lV164Qui_ventas_mostradorwwds_15_vm_cargahora1", GXType.Char),
+			new ParDef("lV164Qui_ventas_mostradorwwds_15_vm_cargahora1", GXType.Char),
+			new ParDef("lV168Qui_ventas_mostradorwwds_19_tbcountry2", GXType.Char),
+			new ParDef("lV168Qui_ventas_mostradorwwds_19_tbcountry2", GXType.Char),
+			new ParDef("lV169Qui_ventas_mostradorwwds_20_ccsgrupoid2", GXType.Char),
+			new ParDef("lV169Qui_ventas_mostradorwwds_20_ccsgrupoid2", GXType.Char),
+			new ParDef("lV170Qui_ventas_mostradorwwds_21_vm_codigodealer2", GXType.Char),
+			new ParDef("lV170Qui_ventas_mostradorwwds_21_vm_codigodealer2", GXType.Char),
+			new ParDef("lV171Qui_ventas_mostradorwwds_22_vm_codigoalmacen2", GXType.Char),
+			new ParDef("lV171Qui_ventas_mostradorwwds_22_vm_codigoalmacen2", GXType.Char),
+			new ParDef("lV172Qui_ventas_mostradorwwds_23_vm_nombreempresa2", GXType.Char),
+			new ParDef("lV172Qui_ventas_mostradorwwds_23_vm_nombreempresa2", GXType.Char),
+			new ParDef("lV173Qui_ventas_mostradorwwds_24_vm_serienumero2", GXType.Char),
+			new ParDef("lV173Qui_ventas_mostradorwwds_24_vm_serienumero2", GXType.Char),
+			new ParDef("lV174Qui_ventas_mostradorwwds_25_vm_rutcliente2", GXType.Char),
+			new ParDef("lV174Qui_ventas_mostradorwwds_25_vm_rutcliente2", GXType.Char),
+			new ParDef("lV175Qui_ventas_mostradorwwds_26_vm_codigorepuesto2", GXType.Char),
+			new ParDef("lV175Qui_ventas_mostradorwwds_26_vm_codigorepuesto2", GXType.Char),
+			new ParDef("lV176Qui_ventas_mostradorwwds_27_vm_autorizaciontdp2", GXType.Char),
+			new ParDef("lV176Qui_ventas_mostradorwwds_27_vm_autorizaciontdp2", GXType.Char),
+			new ParDef("AV177Qui_ventas_mostradorwwds_28_vm_homologado2", GXType.Int16),
+			new ParDef("AV177Qui_ventas_mostradorwwds_28_vm_homologado2", GXType.Int16),
+			new ParDef("AV177Qui_ventas_mostradorwwds_28_vm_homologado2", GXType.Int16),
+			new ParDef("AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2", GXType.Date),
+			new ParDef("AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2", GXType.Date),
+			new ParDef("AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2", GXType.Date),
+			new ParDef("AV178Qui_ventas_mostradorwwds_29_vm_cargafecha2", GXType.Date),
+			new ParDef("AV179Qui_ventas_mostradorwwds_30_vm_cargafecha_to2", GXType.Date),
+			new ParDef("lV180Qui_ventas_mostradorwwds_31_vm_cargahora2", GXType.Char),
+			new ParDef("lV180Qui_ventas_mostradorwwds_31_vm_cargahora2", GXType.Char),
+			new ParDef("lV184Qui_ventas_mostradorwwds_35_tbcountry3", GXType.Char),
+			new ParDef("lV184Qui_ventas_mostradorwwds_35_tbcountry3", GXType.Char),
+			new ParDef("lV185Qui_ventas_mostradorwwds_36_ccsgrupoid3", GXType.Char),
+			new ParDef("lV185Qui_ventas_mostradorwwds_36_ccsgrupoid3", GXType.Char),
+			new ParDef("lV186Qui_ventas_mostradorwwds_37_vm_codigodealer3", GXType.Char),
+			new ParDef("lV186Qui_ventas_mostradorwwds_37_vm_codigodealer3", GXType.Char),
+			new ParDef("lV187Qui_ventas_mostradorwwds_38_vm_codigoalmacen3", GXType.Char),
+			new ParDef("lV187Qui_ventas_mostradorwwds_38_vm_codigoalmacen3", GXType.Char),
+			new ParDef("lV188Qui_ventas_mostradorwwds_39_vm_nombreempresa3", GXType.Char),
+			new ParDef("lV188Qui_ventas_mostradorwwds_39_vm_nombreempresa3", GXType.Char),
+			new ParDef("lV189Qui_ventas_mostradorwwds_40_vm_serienumero3", GXType.Char),
+			new ParDef("lV189Qui_ventas_mostradorwwds_40_vm_serienumero3", GXType.Char),
+			new ParDef("lV190Qui_ventas_mostradorwwds_41_vm_rutcliente3", GXType.Char),
+			new ParDef("lV190Qui_ventas_mostradorwwds_41_vm_rutcliente3", GXType.Char),
+			new ParDef("lV191Qui_ventas_mostradorwwds_42_vm_codigorepuesto3", GXType.Char),
+			new ParDef("lV191Qui_ventas_mostradorwwds_42_vm_codigorepuesto3", GXType.Char),
+			new ParDef("lV192Qui_ventas_mostradorwwds_43_vm_autorizaciontdp3", GXType.Char),
+			new ParDef("lV192Qui_ventas_mostradorwwds_43_vm_autorizaciontdp3", GXType.Char),
+			new ParDef("AV193Qui_ventas_mostradorwwds_44_vm_homologado3", GXType.Int16),
+			new ParDef("AV193Qui_ventas_mostradorwwds_44_vm_homologado3", GXType.Int16),
+			new ParDef("AV193Qui_ventas_mostradorwwds_44_vm_homologado3", GXType.Int16),
+			new ParDef("AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3", GXType.Date),
+			new ParDef("AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3", GXType.Date),
+			new ParDef("AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3", GXType.Date),
+			new ParDef("AV194Qui_ventas_mostradorwwds_45_vm_cargafecha3", GXType.Date),
+			new ParDef("AV195Qui_ventas_mostradorwwds_46_vm_cargafecha_to3", GXType.Date),
+			new ParDef("lV196Qui_ventas_mostradorwwds_47_vm_cargahora3", GXType.Char),
+			new ParDef("lV196Qui_ventas_mostradorwwds_47_vm_cargahora3", GXType.Char),
+			new ParDef("lV197Qui_ventas_mostradorwwds_48_tftbcountry", GXType.Char),
+			new ParDef("AV198Qui_ventas_mostradorwwds_49_tftbcountry_sel", GXType.Char),
+			new ParDef("lV199Qui_ventas_mostradorwwds_50_tfccsgrupoid", GXType.Char),
+			new ParDef("AV200Qui_ventas_mostradorwwds_51_tfccsgrupoid_sel", GXType.Char),
+			new ParDef("lV201Qui_ventas_mostradorwwds_52_tfvm_codigodealer", GXType.Char),
+			new ParDef("AV202Qui_ventas_mostradorwwds_53_tfvm_codigodealer_sel", GXType.Char),
+			new ParDef("lV203Qui_ventas_mostradorwwds_54_tfvm_codigoalmacen", GXType.Char),
+			new ParDef("AV204Qui_ventas_mostradorwwds_55_tfvm_codigoalmacen_sel", GXType.Char),
+			new ParDef("lV205Qui_ventas_mostradorwwds_56_tfvm_nombreempresa", GXType.Char),
+			new ParDef("AV206Qui_ventas_mostradorwwds_57_tfvm_nombreempresa_sel", GXType.Char),
+			new ParDef("lV207Qui_ventas_mostradorwwds_58_tfvm_serienumero", GXType.Char),
+			new ParDef("AV208Qui_ventas_mostradorwwds_59_tfvm_serienumero_sel", GXType.Char),
+			new ParDef("lV209Qui_ventas_mostradorwwds_60_tfvm_rutcliente", GXType.Char),
+			new ParDef("AV210Qui_ventas_mostradorwwds_61_tfvm_rutcliente_sel", GXType.Char),
+			new ParDef("lV211Qui_ventas_mostradorwwds_62_tfvm_codigorepuesto", GXType.Char),
+			new ParDef("AV212Qui_ventas_mostradorwwds_63_tfvm_codigorepuesto_sel", GXType.Char),
+			new ParDef("lV213Qui_ventas_mostradorwwds_64_tfvm_autorizaciontdp", GXType.Char),
+			new ParDef("AV214Qui_ventas_mostradorwwds_65_tfvm_autorizaciontdp_sel", GXType.Char),
+			new ParDef("AV215Qui_ventas_mostradorwwds_66_tfvm_homologado", GXType.Int16),
+			new ParDef("AV216Qui_ventas_mostradorwwds_67_tfvm_homologado_to", GXType.Int16),
+			new ParDef("AV217Qui_ventas_mostradorwwds_68_tfvm_cargafecha", GXType.Date),
+			new ParDef("AV218Qui_ventas_mostradorwwds_69_tfvm_cargafecha_to", GXType.Date),
+			new ParDef("lV219Qui_ventas_mostradorwwds_70_tfvm_cargahora", GXType.Char),
+			new ParDef("AV220Qui_ventas_mostradorwwds_71_tfvm_cargahora_sel", GXType.Char)
+		};
+
+		public override void getResults( int cursor ,
+		                                 FieldGetter rslt ,
+		                                 Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+					((bool[]) buf[3])[0] = rslt.wasNull(2);
+					((short[]) buf[4])[0] = rslt.getShort(3);
+					((bool[]) buf[5])[0] = rslt.wasNull(3);
+					((string[]) buf[6])[0] = rslt.getString(4);
+					((bool[]) buf[7])[0] = rslt.wasNull(4);
+					((string[]) buf[8])[0] = rslt.getString(5);
+					((bool[]) buf[9])[0] = rslt.wasNull(5);
+					((string[]) buf[10])[0] = rslt.getString(6);
+					((bool[]) buf[11])[0] = rslt.wasNull(6);
+					((string[]) buf[12])[0] = rslt.getString(7);
+					((string[]) buf[13])[0] = rslt.getString(8);
+					((bool[]) buf[14])[0] = rslt.wasNull(8);
+					((string[]) buf[15])[0] = rslt.getString(9);
+					((string[]) buf[16])[0] = rslt.getString(10);
+					((string[]) buf[17])[0] = rslt.getString(11);
+					((string[]) buf[18])[0] = rslt.getString(12);
+					((string[]) buf[19])[0] = rslt.getString(13);
+					((bool[]) buf[20])[0] = rslt.wasNull(13);
+					((decimal[]) buf[21])[0] = rslt.getDecimal(14);
+					((bool[]) buf[22])[0] = rslt.wasNull(14);
+					((string[]) buf[23])[0] = rslt.getString(15);
+					((bool[]) buf[24])[0] = rslt.wasNull(15);
+					((string[]) buf[25])[0] = rslt.getString(16);
+					((bool[]) buf[26])[0] = rslt.wasNull(16);
+					((string[]) buf[27])[0] = rslt.getString(17);
+					((bool[]) buf[28])[0] = rslt.wasNull(17);
+					((string[]) buf[29])[0] = rslt.getString(18);
+					((bool[]) buf[30])[0] = rslt.wasNull(18);
+					((int[]) buf[31])[0] = rslt.getInt(19);
+					((bool[]) buf[32])[0] = rslt.wasNull(19);
+					((int[]) buf[33])[0] = rslt.getInt(20);
+					((bool[]) buf[34])[0] = rslt.wasNull(20);
+					((string[]) buf[35])[0] = rslt.getString(21);
+					((bool[]) buf[36])[0] = rslt.wasNull(21);
+					((string[]) buf[37])[0] = rslt.getString(22);
+					((bool[]) buf[38])[0] = rslt.wasNull(22);
+					((string[]) buf[39])[0] = rslt.getString(23);
+					((bool[]) buf[40])[0] = rslt.wasNull(23);
+					((string[]) buf[41])[0] = rslt.getString(24);
+					((bool[]) buf[42])[0] = rslt.wasNull(24);
+					((string[]) buf[43])[0] = rslt.getString(25);
+					((bool[]) buf[44])[0] = rslt.wasNull(25);
+					((string[]) buf[45])[0] = rslt.getString(26);
+					((bool[]) buf[46])[0] = rslt.wasNull(26);
+					((string[]) buf[47])[0] = rslt.getString(27);
+					((bool[]) buf[48])[0] = rslt.wasNull(27);
+					((string[]) buf[49])[0] = rslt.getString(28);
+					((bool[]) buf[50])[0] = rslt.wasNull(28);
+					((decimal[]) buf[51])[0] = rslt.getDecimal(29);
+					((bool[]) buf[52])[0] = rslt.wasNull(29);
+					((decimal[]) buf[53])[0] = rslt.getDecimal(30);
+					((bool[]) buf[54])[0] = rslt.wasNull(30);
+					return;
+			}
+		}
+
+	}
+
 }

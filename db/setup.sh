@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Starts PostgreSQL 15 from Debian's packages (installing them when missing), creates the role
+# "program" and the databases "program" (for the start command) and "program_test" (for the
+# tests), and applies db/schema.sql to both. Safe to run twice.
+set -euo pipefail
+here=$(cd "$(dirname "$0")" && pwd)
+if [ ! -x /usr/lib/postgresql/15/bin/postgres ]; then
+  apt-get update -q
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql
+fi
+pg_lsclusters -h | grep -q '^15 *main ' || pg_createcluster 15 main
+pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
+as_postgres() { runuser -u postgres -- "$@"; }
+as_postgres psql -qAtc "SELECT 1 FROM pg_roles WHERE rolname = 'program'" | grep -q 1 \
+  || as_postgres psql -qc "CREATE ROLE program LOGIN PASSWORD 'program'"
+for db in program program_test; do
+  as_postgres psql -qAtc "SELECT 1 FROM pg_database WHERE datname = '$db'" | grep -q 1 \
+    || as_postgres createdb -O program "$db"
+  PGPASSWORD=program PGOPTIONS='-c client_min_messages=warning' \
+    psql -h localhost -U program -d "$db" -v ON_ERROR_STOP=1 -q -f "$here/schema.sql"
+done

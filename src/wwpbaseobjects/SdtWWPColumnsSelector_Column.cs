@@ -1,0 +1,25 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs.wwpbaseobjects {
+	/// <summary>
+	/// One column of a column choice: its internal name, the name shown, whether it is shown and
+	/// its place.
+	/// </summary>
+	public class SdtWWPColumnsSelector_Column : GxUserType {
+		public SdtWWPColumnsSelector_Column( IGxContext context ) : base(context)
+		{
+		}
+
+		public string gxTpr_Columnname { get; set; } = "";
+
+		public string gxTpr_Displayname { get; set; } = "";
+
+		public bool gxTpr_Isvisible { get; set; }
+
+		public short gxTpr_Order { get; set; }
+
+	}
+
+}

@@ -1,0 +1,22 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs.wwpbaseobjects {
+	/// <summary>
+	/// One column filter of a saved list state: its name, its value and the end of its range.
+	/// </summary>
+	public class SdtWWPGridState_FilterValue : GxUserType {
+		public SdtWWPGridState_FilterValue( IGxContext context ) : base(context)
+		{
+		}
+
+		public string gxTpr_Name { get; set; } = "";
+
+		public string gxTpr_Value { get; set; } = "";
+
+		public string gxTpr_Valueto { get; set; } = "";
+
+	}
+
+}

@@ -1,0 +1,69 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs.wwpbaseobjects {
+	/// <summary>
+	/// Makes a text safe for a spreadsheet: a text that starts with "=", "+", "-" or "@" gets a
+	/// leading "'", so that it is not read as a formula. Any other text comes back unchanged.
+	/// </summary>
+	public class wwp_export_securetext : GXProcedure {
+		public wwp_export_securetext( )
+		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			IsMain = true;
+		}
+
+		public wwp_export_securetext( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+		}
+
+		public void execute( string aP0_Text ,
+		                     out string aP1_SecureText )
+		{
+			this.AV8Text = aP0_Text;
+			this.AV9SecureText = "" ;
+			initialize();
+			executePrivate();
+			aP1_SecureText=this.AV9SecureText;
+		}
+
+		void executePrivate( )
+		{
+			AV10FirstChar = StringUtil.Substring( AV8Text, 1, 1);
+			if ( ( StringUtil.StrCmp(AV10FirstChar, "=") == 0 ) || ( StringUtil.StrCmp(AV10FirstChar, "+") == 0 ) || ( StringUtil.StrCmp(AV10FirstChar, "-") == 0 ) || ( StringUtil.StrCmp(AV10FirstChar, "@") == 0 ) )
+			{
+				AV9SecureText = "'" + AV8Text;
+			}
+			else
+			{
+				AV9SecureText = AV8Text;
+			}
+			cleanup();
+		}
+
+		public override void cleanup( )
+		{
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			ExitApp();
+		}
+
+		public override void initialize( )
+		{
+			AV10FirstChar = "";
+		}
+
+		private string AV8Text ;
+		private string AV9SecureText ;
+		private string AV10FirstChar ;
+	}
+
+}
