@@ -33,7 +33,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
 
 		public string executeUdp( string aP0_GridStateKey )
 		{
-			execute(aP0_GridStateKey, out aP1_GridStateXML);
+			execute(aP0_GridStateKey, out string aP1_GridStateXML);
 			return aP1_GridStateXML ;
 		}
 
@@ -62,7 +62,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
 		private string AV8GridStateKey ;
 		private string AV9GridStateXML ;
 		private string GXt_char1 ;
-		private string aP1_GridStateXML ;
 	}
 
 }
