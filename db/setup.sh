@@ -4,7 +4,7 @@
 # tests), and applies db/schema.sql to both. Safe to run twice.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
-if [ ! -x /usr/lib/postgresql/15/bin/postgres ]; then
+if ! dpkg-query -W -f='${Status}' postgresql-15 2>/dev/null | grep -q 'ok installed'; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql
 fi

@@ -13,11 +13,10 @@ namespace GeneXus.Data
 {
 	public static class DataStoreUtil
 	{
-		// The data stores that the program declares; each reads its connection setting.
+		// Nothing to load in advance: GxContext.GetDataStore creates each store, with its
+		// connection setting, the first time something asks for it.
 		public static void LoadDataStores(IGxContext context)
 		{
-			foreach (string name in new[] { "Default", "GAM", "Acta", "Azure", "EvvorioReport" })
-				context.GetDataStore(name);
 		}
 	}
 }
