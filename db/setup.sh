@@ -9,7 +9,12 @@ if ! dpkg-query -W -f='${Status}' postgresql-15 2>/dev/null | grep -q 'ok instal
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql
 fi
 pg_lsclusters -h | grep -q '^15 *main ' || pg_createcluster 15 main
-pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
+if ! pg_isready -q; then
+  # A server that was not shut down leaves its lock files, and a new process may since hold their PID.
+  rm -f "$(pg_conftool -s 15 main show data_directory)/postmaster.pid" \
+    "$(pg_conftool -s 15 main show unix_socket_directories)/.s.PGSQL.5432.lock"
+  pg_ctlcluster 15 main start
+fi
 as_postgres() { runuser -u postgres -- "$@"; }
 as_postgres psql -qAtc "SELECT 1 FROM pg_roles WHERE rolname = 'program'" | grep -q 1 \
   || as_postgres psql -qc "CREATE ROLE program LOGIN PASSWORD 'program'"
