@@ -1392,8 +1392,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Hook run for every row before its values are built. As shown it only clears returnInSub,
-		/// so the exit check after it in S161 does not trigger.
+		/// Hook run for every row before its values are built. It only clears returnInSub, so the
+		/// exit check after it in S161 does not trigger.
 		/// </summary>
 		protected void S172( )
 		{
@@ -1402,7 +1402,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Hook run for every row before the line is written. As shown it only clears returnInSub.
+		/// Hook run for every row before the line is written. It only clears returnInSub.
 		/// </summary>
 		protected void S182( )
 		{
